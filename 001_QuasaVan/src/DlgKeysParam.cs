@@ -1,0 +1,285 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace QuasaVan
+{
+    /// <summary>
+    /// Zdarzenie przycisku: SMS do grupy i tryb syreny
+    /// </summary>
+    public class DlgKeysParam : System.Windows.Forms.Form
+    {
+        #region Components
+
+        /// <summary>
+        /// Obiekt modulu konfiguracji SOLMETEC
+        /// </summary>
+        private SolmeTecConfig m_Config;
+
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.ComboBox comboBoxSms;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.ComboBox comboBoxGroup;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.ComboBox comboBoxHorn;
+        private System.Windows.Forms.Button buttonOK;
+        private System.Windows.Forms.Button buttonCancel;
+
+        #endregion
+
+        private KeyEnum m_Key;
+
+        public DlgKeysParam()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Przycisk, ktorego zdarzenie jest edytowane
+        /// </summary>
+        public KeyEnum Key
+        {
+            get { return m_Key; }
+            set { m_Key = value; }
+        }
+
+        /// <summary>
+        /// The edited event of the configuration and the caption the tree gives its node.
+        /// </summary>
+        protected virtual EventItem Event
+        {
+            get { return m_Config.Keys[(int)m_Key]; }
+        }
+
+        protected virtual string Caption
+        {
+            get { return "Przycisk " + (char)('A' + (int)m_Key); }
+        }
+
+        protected virtual string Description
+        {
+            get { return "Zdarzenie po naciśnięciu przycisku"; }
+        }
+
+        /// <summary>
+        /// Lists "Brak" (0) first, then the items numbered from 1, so an index is the item number.
+        /// </summary>
+        internal static void FillItems(ComboBox comboBox, IEnumerable<string> names)
+        {
+            comboBox.Items.Add("Brak");
+            foreach (string name in names)
+                comboBox.Items.Add(string.Format("{0}. {1}", comboBox.Items.Count, name));
+        }
+
+        private void DlgKeysParam_Load(object sender, EventArgs e)
+        {
+            Text = label1.Text = Caption;
+            label2.Text = Description;
+            if (m_Config == null)
+                return;
+            FillItems(comboBoxSms, m_Config.SmsText.Select(item => item.Text));
+            FillItems(comboBoxGroup, m_Config.Groups.Select(item => item.Name));
+            FillItems(comboBoxHorn, m_Config.HornMode.Select(item => item.Name));
+            comboBoxSms.SelectedIndex = Event.Sms;
+            comboBoxGroup.SelectedIndex = Event.Group;
+            comboBoxHorn.SelectedIndex = Event.Horn;
+        }
+
+        /// <summary>
+        /// An SMS picked needs a group to send it to.
+        /// </summary>
+        private void buttonOK_Click(object sender, EventArgs e)
+        {
+            if (m_Config != null)
+            {
+                if (comboBoxSms.SelectedIndex > 0 && comboBoxGroup.SelectedIndex == 0)
+                {
+                    MessageBox.Show("Proszę wybrać grupę, do której zostanie wysłany SMS", "Info", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    comboBoxGroup.Focus();
+                    return;
+                }
+                Event.Sms = comboBoxSms.SelectedIndex;
+                Event.Group = comboBoxGroup.SelectedIndex;
+                Event.Horn = comboBoxHorn.SelectedIndex;
+                DialogResult = DialogResult.OK;
+            }
+            else
+                DialogResult = DialogResult.Cancel;
+        }
+
+        /// <summary>
+        /// Obiekt modulu konfiguracji SOLMETEC
+        /// </summary>
+        public SolmeTecConfig Config
+        {
+            get { return m_Config; }
+            set
+            {
+                if (value != null)
+                    m_Config = value;
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.label1 = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.comboBoxSms = new System.Windows.Forms.ComboBox();
+            this.label4 = new System.Windows.Forms.Label();
+            this.comboBoxGroup = new System.Windows.Forms.ComboBox();
+            this.label5 = new System.Windows.Forms.Label();
+            this.comboBoxHorn = new System.Windows.Forms.ComboBox();
+            this.buttonOK = new System.Windows.Forms.Button();
+            this.buttonCancel = new System.Windows.Forms.Button();
+            this.panel1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // panel1
+            // 
+            this.panel1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.panel1.BackColor = System.Drawing.Color.White;
+            this.panel1.Controls.Add(this.label2);
+            this.panel1.Controls.Add(this.label1);
+            this.panel1.Location = new System.Drawing.Point(-1, 0);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(526, 65);
+            this.panel1.TabIndex = 14;
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.label1.Location = new System.Drawing.Point(20, 13);
+            this.label1.Name = "label1";
+            this.label1.TabIndex = 1;
+            this.label1.Text = "Przycisk";
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(20, 37);
+            this.label2.Name = "label2";
+            this.label2.TabIndex = 2;
+            this.label2.Text = "Zdarzenie po naciśnięciu przycisku";
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Location = new System.Drawing.Point(20, 91);
+            this.label3.Name = "label3";
+            this.label3.TabIndex = 5;
+            this.label3.Text = "SMS:";
+            // 
+            // comboBoxSms
+            // 
+            this.comboBoxSms.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxSms.Location = new System.Drawing.Point(110, 88);
+            this.comboBoxSms.Name = "comboBoxSms";
+            this.comboBoxSms.Size = new System.Drawing.Size(280, 21);
+            this.comboBoxSms.TabIndex = 2;
+            // 
+            // label4
+            // 
+            this.label4.AutoSize = true;
+            this.label4.Location = new System.Drawing.Point(20, 118);
+            this.label4.Name = "label4";
+            this.label4.TabIndex = 6;
+            this.label4.Text = "Grupa:";
+            // 
+            // comboBoxGroup
+            // 
+            this.comboBoxGroup.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxGroup.Location = new System.Drawing.Point(110, 115);
+            this.comboBoxGroup.Name = "comboBoxGroup";
+            this.comboBoxGroup.Size = new System.Drawing.Size(280, 21);
+            this.comboBoxGroup.TabIndex = 3;
+            // 
+            // label5
+            // 
+            this.label5.AutoSize = true;
+            this.label5.Location = new System.Drawing.Point(20, 145);
+            this.label5.Name = "label5";
+            this.label5.TabIndex = 7;
+            this.label5.Text = "Tryb syreny:";
+            // 
+            // comboBoxHorn
+            // 
+            this.comboBoxHorn.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxHorn.Location = new System.Drawing.Point(110, 142);
+            this.comboBoxHorn.Name = "comboBoxHorn";
+            this.comboBoxHorn.Size = new System.Drawing.Size(280, 21);
+            this.comboBoxHorn.TabIndex = 4;
+            // 
+            // buttonOK
+            // 
+            this.buttonOK.Location = new System.Drawing.Point(418, 88);
+            this.buttonOK.Name = "buttonOK";
+            this.buttonOK.Size = new System.Drawing.Size(84, 25);
+            this.buttonOK.TabIndex = 0;
+            this.buttonOK.Text = "OK";
+            this.buttonOK.UseVisualStyleBackColor = true;
+            this.buttonOK.Click += new System.EventHandler(this.buttonOK_Click);
+            // 
+            // buttonCancel
+            // 
+            this.buttonCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.buttonCancel.Location = new System.Drawing.Point(418, 127);
+            this.buttonCancel.Name = "buttonCancel";
+            this.buttonCancel.Size = new System.Drawing.Size(84, 25);
+            this.buttonCancel.TabIndex = 1;
+            this.buttonCancel.Text = "Anuluj";
+            this.buttonCancel.UseVisualStyleBackColor = true;
+            // 
+            // DlgKeysParam
+            // 
+            this.AcceptButton = this.buttonOK;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.CancelButton = this.buttonCancel;
+            this.ClientSize = new System.Drawing.Size(524, 185);
+            this.Controls.Add(this.comboBoxHorn);
+            this.Controls.Add(this.label5);
+            this.Controls.Add(this.comboBoxGroup);
+            this.Controls.Add(this.label4);
+            this.Controls.Add(this.comboBoxSms);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.buttonCancel);
+            this.Controls.Add(this.buttonOK);
+            this.Controls.Add(this.panel1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "DlgKeysParam";
+            this.ShowIcon = false;
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Przycisk";
+            this.Load += new System.EventHandler(this.DlgKeysParam_Load);
+            this.panel1.ResumeLayout(false);
+            this.panel1.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+    }
+}
