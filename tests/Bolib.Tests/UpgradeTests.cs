@@ -85,35 +85,35 @@ namespace Bolib.Tests
         }
 
         [Fact]
-        public void ImageArrivesFrameByFrame()
+        public async Task ImageArrivesFrameByFrame()
         {
             byte[] first = { 0, 3, 1, 2, 3 }, second = { 0, 2, 0xAB, 0xCD };
             Bolib bolib = Start(first, second);
             Task<List<byte[]>> board = Board(0x11, 0x11);
             bolib.StartUpgrade();
-            Assert.Equal(new[] { first, second }, board.Result);
+            Assert.Equal(new[] { first, second }, await board);
             Assert.Equal(new[] { TransferEnum.OK, TransferEnum.OK, TransferEnum.TransferFinished }, m_Events.ConvertAll(e => e.Info));
             Assert.Equal(new[] { 0, 55, 0 }, m_Events.ConvertAll(e => e.Percent));
         }
 
         [Fact]
-        public void FrameWithCrcErrorIsSentAgain()
+        public async Task FrameWithCrcErrorIsSentAgain()
         {
             byte[] frame = { 0, 1, 0x42 };
             Bolib bolib = Start(frame);
             Task<List<byte[]>> board = Board(0x22, 0x22, 0x11);
             bolib.StartUpgrade();
-            Assert.Equal(new[] { frame, frame, frame }, board.Result);
+            Assert.Equal(new[] { frame, frame, frame }, await board);
             Assert.Equal(TransferEnum.TransferFinished, m_Events[^1].Info);
         }
 
         [Fact]
-        public void FourBadRepliesEndInCrcError()
+        public async Task FourBadRepliesEndInCrcError()
         {
             Bolib bolib = Start(new byte[] { 0, 1, 0x42 }, new byte[] { 0, 1, 0x43 });
             Task<List<byte[]>> board = Board(0x22, 0x22, 0x22, 0x22);
             bolib.StartUpgrade();
-            Assert.Equal(4, board.Result.Count);
+            Assert.Equal(4, (await board).Count);
             Assert.Equal(new[] { TransferEnum.OK, TransferEnum.OK, TransferEnum.OK, TransferEnum.OK, TransferEnum.CrcError }, m_Events.ConvertAll(e => e.Info));
         }
 
