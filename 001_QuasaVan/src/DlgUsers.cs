@@ -201,7 +201,7 @@ namespace QuasaVan
             // label3
             // 
             this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(86, 88);
+            this.label3.Location = new System.Drawing.Point(107, 88);
             this.label3.Name = "label3";
             this.label3.TabIndex = 3;
             this.label3.Text = "Nazwa użytkownika";
@@ -209,7 +209,7 @@ namespace QuasaVan
             // label4
             // 
             this.label4.AutoSize = true;
-            this.label4.Location = new System.Drawing.Point(230, 88);
+            this.label4.Location = new System.Drawing.Point(251, 88);
             this.label4.Name = "label4";
             this.label4.TabIndex = 4;
             this.label4.Text = "Numer telefonu";
@@ -224,7 +224,7 @@ namespace QuasaVan
             // 
             // textBoxName1
             // 
-            this.textBoxName1.Location = new System.Drawing.Point(89, 104);
+            this.textBoxName1.Location = new System.Drawing.Point(110, 104);
             this.textBoxName1.MaxLength = 20;
             this.textBoxName1.Name = "textBoxName1";
             this.textBoxName1.Size = new System.Drawing.Size(137, 20);
@@ -232,7 +232,7 @@ namespace QuasaVan
             // 
             // textBoxPhone1
             // 
-            this.textBoxPhone1.Location = new System.Drawing.Point(233, 104);
+            this.textBoxPhone1.Location = new System.Drawing.Point(254, 104);
             this.textBoxPhone1.MaxLength = 16;
             this.textBoxPhone1.Name = "textBoxPhone1";
             this.textBoxPhone1.Size = new System.Drawing.Size(137, 20);
@@ -248,7 +248,7 @@ namespace QuasaVan
             // 
             // textBoxName2
             // 
-            this.textBoxName2.Location = new System.Drawing.Point(89, 130);
+            this.textBoxName2.Location = new System.Drawing.Point(110, 130);
             this.textBoxName2.MaxLength = 20;
             this.textBoxName2.Name = "textBoxName2";
             this.textBoxName2.Size = new System.Drawing.Size(137, 20);
@@ -256,7 +256,7 @@ namespace QuasaVan
             // 
             // textBoxPhone2
             // 
-            this.textBoxPhone2.Location = new System.Drawing.Point(233, 130);
+            this.textBoxPhone2.Location = new System.Drawing.Point(254, 130);
             this.textBoxPhone2.MaxLength = 16;
             this.textBoxPhone2.Name = "textBoxPhone2";
             this.textBoxPhone2.Size = new System.Drawing.Size(137, 20);
@@ -272,7 +272,7 @@ namespace QuasaVan
             // 
             // textBoxName3
             // 
-            this.textBoxName3.Location = new System.Drawing.Point(89, 156);
+            this.textBoxName3.Location = new System.Drawing.Point(110, 156);
             this.textBoxName3.MaxLength = 20;
             this.textBoxName3.Name = "textBoxName3";
             this.textBoxName3.Size = new System.Drawing.Size(137, 20);
@@ -280,7 +280,7 @@ namespace QuasaVan
             // 
             // textBoxPhone3
             // 
-            this.textBoxPhone3.Location = new System.Drawing.Point(233, 156);
+            this.textBoxPhone3.Location = new System.Drawing.Point(254, 156);
             this.textBoxPhone3.MaxLength = 16;
             this.textBoxPhone3.Name = "textBoxPhone3";
             this.textBoxPhone3.Size = new System.Drawing.Size(137, 20);
@@ -296,7 +296,7 @@ namespace QuasaVan
             // 
             // textBoxName4
             // 
-            this.textBoxName4.Location = new System.Drawing.Point(89, 182);
+            this.textBoxName4.Location = new System.Drawing.Point(110, 182);
             this.textBoxName4.MaxLength = 20;
             this.textBoxName4.Name = "textBoxName4";
             this.textBoxName4.Size = new System.Drawing.Size(137, 20);
@@ -304,7 +304,7 @@ namespace QuasaVan
             // 
             // textBoxPhone4
             // 
-            this.textBoxPhone4.Location = new System.Drawing.Point(233, 182);
+            this.textBoxPhone4.Location = new System.Drawing.Point(254, 182);
             this.textBoxPhone4.MaxLength = 16;
             this.textBoxPhone4.Name = "textBoxPhone4";
             this.textBoxPhone4.Size = new System.Drawing.Size(137, 20);
@@ -320,7 +320,7 @@ namespace QuasaVan
             // 
             // textBoxName5
             // 
-            this.textBoxName5.Location = new System.Drawing.Point(89, 208);
+            this.textBoxName5.Location = new System.Drawing.Point(110, 208);
             this.textBoxName5.MaxLength = 20;
             this.textBoxName5.Name = "textBoxName5";
             this.textBoxName5.Size = new System.Drawing.Size(137, 20);
@@ -328,7 +328,7 @@ namespace QuasaVan
             // 
             // textBoxPhone5
             // 
-            this.textBoxPhone5.Location = new System.Drawing.Point(233, 208);
+            this.textBoxPhone5.Location = new System.Drawing.Point(254, 208);
             this.textBoxPhone5.MaxLength = 16;
             this.textBoxPhone5.Name = "textBoxPhone5";
             this.textBoxPhone5.Size = new System.Drawing.Size(137, 20);
@@ -344,7 +344,7 @@ namespace QuasaVan
             // 
             // textBoxName6
             // 
-            this.textBoxName6.Location = new System.Drawing.Point(89, 234);
+            this.textBoxName6.Location = new System.Drawing.Point(110, 234);
             this.textBoxName6.MaxLength = 20;
             this.textBoxName6.Name = "textBoxName6";
             this.textBoxName6.Size = new System.Drawing.Size(137, 20);
@@ -352,7 +352,7 @@ namespace QuasaVan
             // 
             // textBoxPhone6
             // 
-            this.textBoxPhone6.Location = new System.Drawing.Point(233, 234);
+            this.textBoxPhone6.Location = new System.Drawing.Point(254, 234);
             this.textBoxPhone6.MaxLength = 16;
             this.textBoxPhone6.Name = "textBoxPhone6";
             this.textBoxPhone6.Size = new System.Drawing.Size(137, 20);
@@ -368,7 +368,7 @@ namespace QuasaVan
             // 
             // textBoxName7
             // 
-            this.textBoxName7.Location = new System.Drawing.Point(89, 260);
+            this.textBoxName7.Location = new System.Drawing.Point(110, 260);
             this.textBoxName7.MaxLength = 20;
             this.textBoxName7.Name = "textBoxName7";
             this.textBoxName7.Size = new System.Drawing.Size(137, 20);
@@ -376,7 +376,7 @@ namespace QuasaVan
             // 
             // textBoxPhone7
             // 
-            this.textBoxPhone7.Location = new System.Drawing.Point(233, 260);
+            this.textBoxPhone7.Location = new System.Drawing.Point(254, 260);
             this.textBoxPhone7.MaxLength = 16;
             this.textBoxPhone7.Name = "textBoxPhone7";
             this.textBoxPhone7.Size = new System.Drawing.Size(137, 20);
@@ -392,7 +392,7 @@ namespace QuasaVan
             // 
             // textBoxName8
             // 
-            this.textBoxName8.Location = new System.Drawing.Point(89, 286);
+            this.textBoxName8.Location = new System.Drawing.Point(110, 286);
             this.textBoxName8.MaxLength = 20;
             this.textBoxName8.Name = "textBoxName8";
             this.textBoxName8.Size = new System.Drawing.Size(137, 20);
@@ -400,7 +400,7 @@ namespace QuasaVan
             // 
             // textBoxPhone8
             // 
-            this.textBoxPhone8.Location = new System.Drawing.Point(233, 286);
+            this.textBoxPhone8.Location = new System.Drawing.Point(254, 286);
             this.textBoxPhone8.MaxLength = 16;
             this.textBoxPhone8.Name = "textBoxPhone8";
             this.textBoxPhone8.Size = new System.Drawing.Size(137, 20);
