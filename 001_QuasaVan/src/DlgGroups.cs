@@ -36,19 +36,14 @@ namespace QuasaVan
 
         #endregion
 
+        private readonly TextBox[] m_NameBoxes;
+        private readonly CheckedListBox[] m_MemberLists;
+
         public DlgGroups()
         {
             InitializeComponent();
-        }
-
-        private TextBox[] NameBoxes
-        {
-            get { return new TextBox[] { textBoxName1, textBoxName2, textBoxName3, textBoxName4 }; }
-        }
-
-        private CheckedListBox[] MemberLists
-        {
-            get { return new CheckedListBox[] { checkedListBoxMembers1, checkedListBoxMembers2, checkedListBoxMembers3, checkedListBoxMembers4 }; }
+            m_NameBoxes = new TextBox[] { textBoxName1, textBoxName2, textBoxName3, textBoxName4 };
+            m_MemberLists = new CheckedListBox[] { checkedListBoxMembers1, checkedListBoxMembers2, checkedListBoxMembers3, checkedListBoxMembers4 };
         }
 
         /// <summary>
@@ -60,9 +55,9 @@ namespace QuasaVan
                 return;
             for (int g = 0; g < 4; g++)
             {
-                NameBoxes[g].Text = m_Config.Groups[g].Name;
+                m_NameBoxes[g].Text = m_Config.Groups[g].Name;
                 for (int u = 0; u < m_Config.Users.Count; u++)
-                    MemberLists[g].Items.Add(m_Config.Users[u].Name, m_Config.Groups[g].Members[u]);
+                    m_MemberLists[g].Items.Add(m_Config.Users[u].Name, m_Config.Groups[g].Members[u]);
             }
         }
 
@@ -72,18 +67,18 @@ namespace QuasaVan
             {
                 for (int g = 0; g < 4; g++)
                 {
-                    if (string.IsNullOrEmpty(NameBoxes[g].Text.Trim()))
+                    if (string.IsNullOrEmpty(m_NameBoxes[g].Text.Trim()))
                     {
                         MessageBox.Show(string.Format("Proszę wpisać nazwę grupy {0}", g + 1), "Info", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        NameBoxes[g].Focus();
+                        m_NameBoxes[g].Focus();
                         return;
                     }
                 }
                 for (int g = 0; g < 4; g++)
                 {
-                    m_Config.Groups[g].Name = PolConvert.Convert(NameBoxes[g].Text.Trim());
-                    for (int u = 0; u < MemberLists[g].Items.Count; u++)
-                        m_Config.Groups[g].Members[u] = MemberLists[g].GetItemChecked(u);
+                    m_Config.Groups[g].Name = PolConvert.Convert(m_NameBoxes[g].Text.Trim());
+                    for (int u = 0; u < m_MemberLists[g].Items.Count; u++)
+                        m_Config.Groups[g].Members[u] = m_MemberLists[g].GetItemChecked(u);
                 }
                 DialogResult = DialogResult.OK;
             }

@@ -51,19 +51,14 @@ namespace QuasaVan
 
         #endregion
 
+        private readonly TextBox[] m_NameBoxes;
+        private readonly TextBox[] m_PhoneBoxes;
+
         public DlgUsers()
         {
             InitializeComponent();
-        }
-
-        private TextBox[] NameBoxes
-        {
-            get { return new TextBox[] { textBoxName1, textBoxName2, textBoxName3, textBoxName4, textBoxName5, textBoxName6, textBoxName7, textBoxName8 }; }
-        }
-
-        private TextBox[] PhoneBoxes
-        {
-            get { return new TextBox[] { textBoxPhone1, textBoxPhone2, textBoxPhone3, textBoxPhone4, textBoxPhone5, textBoxPhone6, textBoxPhone7, textBoxPhone8 }; }
+            m_NameBoxes = new TextBox[] { textBoxName1, textBoxName2, textBoxName3, textBoxName4, textBoxName5, textBoxName6, textBoxName7, textBoxName8 };
+            m_PhoneBoxes = new TextBox[] { textBoxPhone1, textBoxPhone2, textBoxPhone3, textBoxPhone4, textBoxPhone5, textBoxPhone6, textBoxPhone7, textBoxPhone8 };
         }
 
         /// <summary>
@@ -75,8 +70,8 @@ namespace QuasaVan
                 return;
             for (int i = 0; i < 8; i++)
             {
-                NameBoxes[i].Text = m_Config.Users[i].Name;
-                PhoneBoxes[i].Text = m_Config.Users[i].Phone;
+                m_NameBoxes[i].Text = m_Config.Users[i].Name;
+                m_PhoneBoxes[i].Text = m_Config.Users[i].Phone;
             }
         }
 
@@ -90,18 +85,18 @@ namespace QuasaVan
             {
                 for (int i = 0; i < 8; i++)
                 {
-                    string phone = PhoneBoxes[i].Text.Trim();
+                    string phone = m_PhoneBoxes[i].Text.Trim();
                     if (phone.Length > 0 && !Regex.IsMatch(phone, @"^\+?[0-9]+$"))
                     {
                         MessageBox.Show(string.Format("Proszę wpisać poprawny numer telefonu użytkownika {0}", i + 1), "Info", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        PhoneBoxes[i].Focus();
+                        m_PhoneBoxes[i].Focus();
                         return;
                     }
                 }
                 for (int i = 0; i < 8; i++)
                 {
-                    m_Config.Users[i].Name = PolConvert.Convert(NameBoxes[i].Text.Trim());
-                    m_Config.Users[i].Phone = PhoneBoxes[i].Text.Trim();
+                    m_Config.Users[i].Name = PolConvert.Convert(m_NameBoxes[i].Text.Trim());
+                    m_Config.Users[i].Phone = m_PhoneBoxes[i].Text.Trim();
                 }
                 DialogResult = DialogResult.OK;
             }
