@@ -164,8 +164,8 @@ namespace QuasaVan {
                     // dialog, and only on OK take the dialog's Config back and raise IsModified.
                     // Any other result leaves both the configuration and the modified flag as they
                     // were.
-                    case TreeEnum.Device: {
-                            DlgSolmeTecSettings dlgSolmeTecSettings = new DlgSolmeTecSettings();
+                    case TreeEnum.Device:
+                        using (DlgSolmeTecSettings dlgSolmeTecSettings = new DlgSolmeTecSettings()) {
                             dlgSolmeTecSettings.Config = m_SolmeTecConfig;
                             if (dlgSolmeTecSettings.ShowDialog(this) == DialogResult.OK) {
                                 m_SolmeTecConfig = dlgSolmeTecSettings.Config;
@@ -173,8 +173,8 @@ namespace QuasaVan {
                             }
                         }
                         break;
-                    case TreeEnum.User: {
-                            DlgUsers dlgUsers = new DlgUsers();
+                    case TreeEnum.User:
+                        using (DlgUsers dlgUsers = new DlgUsers()) {
                             dlgUsers.Config = m_SolmeTecConfig;
                             if (dlgUsers.ShowDialog(this) == DialogResult.OK) {
                                 m_SolmeTecConfig = dlgUsers.Config;
@@ -182,8 +182,8 @@ namespace QuasaVan {
                             }
                         }
                         break;
-                    case TreeEnum.Group: {
-                            DlgGroups dlgGroups = new DlgGroups();
+                    case TreeEnum.Group:
+                        using (DlgGroups dlgGroups = new DlgGroups()) {
                             dlgGroups.Config = m_SolmeTecConfig;
                             if (dlgGroups.ShowDialog(this) == DialogResult.OK) {
                                 m_SolmeTecConfig = dlgGroups.Config;
@@ -191,8 +191,8 @@ namespace QuasaVan {
                             }
                         }
                         break;
-                    case TreeEnum.Sms: {
-                            DlgSms dlgSms = new DlgSms();
+                    case TreeEnum.Sms:
+                        using (DlgSms dlgSms = new DlgSms()) {
                             dlgSms.Config = m_SolmeTecConfig;
                             if (dlgSms.ShowDialog(this) == DialogResult.OK) {
                                 m_SolmeTecConfig = dlgSms.Config;
@@ -203,8 +203,8 @@ namespace QuasaVan {
                     // The four button nodes share one dialog class; the Key value picks which
                     // button it edits, KeyA giving PA through KeyD giving PD. The selector is set
                     // before ShowDialog so the dialog knows its button when it opens.
-                    case TreeEnum.KeyA: {
-                            DlgKeysParam dlgKeysParam = new DlgKeysParam();
+                    case TreeEnum.KeyA:
+                        using (DlgKeysParam dlgKeysParam = new DlgKeysParam()) {
                             dlgKeysParam.Config = m_SolmeTecConfig;
                             dlgKeysParam.Key = KeyEnum.PA;
                             if (dlgKeysParam.ShowDialog(this) == DialogResult.OK) {
@@ -213,8 +213,8 @@ namespace QuasaVan {
                             }
                         }
                         break;
-                    case TreeEnum.KeyB: {
-                            DlgKeysParam dlgKeysParam = new DlgKeysParam();
+                    case TreeEnum.KeyB:
+                        using (DlgKeysParam dlgKeysParam = new DlgKeysParam()) {
                             dlgKeysParam.Config = m_SolmeTecConfig;
                             dlgKeysParam.Key = KeyEnum.PB;
                             if (dlgKeysParam.ShowDialog(this) == DialogResult.OK) {
@@ -223,8 +223,8 @@ namespace QuasaVan {
                             }
                         }
                         break;
-                    case TreeEnum.KeyC: {
-                            DlgKeysParam dlgKeysParam = new DlgKeysParam();
+                    case TreeEnum.KeyC:
+                        using (DlgKeysParam dlgKeysParam = new DlgKeysParam()) {
                             dlgKeysParam.Config = m_SolmeTecConfig;
                             dlgKeysParam.Key = KeyEnum.PC;
                             if (dlgKeysParam.ShowDialog(this) == DialogResult.OK) {
@@ -233,8 +233,8 @@ namespace QuasaVan {
                             }
                         }
                         break;
-                    case TreeEnum.KeyD: {
-                            DlgKeysParam dlgKeysParam = new DlgKeysParam();
+                    case TreeEnum.KeyD:
+                        using (DlgKeysParam dlgKeysParam = new DlgKeysParam()) {
                             dlgKeysParam.Config = m_SolmeTecConfig;
                             dlgKeysParam.Key = KeyEnum.PD;
 
@@ -246,8 +246,8 @@ namespace QuasaVan {
                         break;
                     // The four input nodes share one dialog class; Input1 to Input4 select Inp1 to
                     // Inp4 before the dialog is shown.
-                    case TreeEnum.Input1: {
-                            DlgInputsParam dlgInputsParam = new DlgInputsParam();
+                    case TreeEnum.Input1:
+                        using (DlgInputsParam dlgInputsParam = new DlgInputsParam()) {
                             dlgInputsParam.Config = m_SolmeTecConfig;
                             dlgInputsParam.Input = InputEnum.Inp1;
                             if (dlgInputsParam.ShowDialog(this) == DialogResult.OK) {
@@ -256,8 +256,8 @@ namespace QuasaVan {
                             }
                         }
                         break;
-                    case TreeEnum.Input2: {
-                            DlgInputsParam dlgInputsParam = new DlgInputsParam();
+                    case TreeEnum.Input2:
+                        using (DlgInputsParam dlgInputsParam = new DlgInputsParam()) {
                             dlgInputsParam.Config = m_SolmeTecConfig;
                             dlgInputsParam.Input = InputEnum.Inp2;
                             if (dlgInputsParam.ShowDialog(this) == DialogResult.OK) {
@@ -266,8 +266,8 @@ namespace QuasaVan {
                             }
                         }
                         break;
-                    case TreeEnum.Input3: {
-                            DlgInputsParam dlgInputsParam = new DlgInputsParam();
+                    case TreeEnum.Input3:
+                        using (DlgInputsParam dlgInputsParam = new DlgInputsParam()) {
                             dlgInputsParam.Config = m_SolmeTecConfig;
                             dlgInputsParam.Input = InputEnum.Inp3;
                             if (dlgInputsParam.ShowDialog(this) == DialogResult.OK) {
@@ -276,8 +276,8 @@ namespace QuasaVan {
                             }
                         }
                         break;
-                    case TreeEnum.Input4: {
-                            DlgInputsParam dlgInputsParam = new DlgInputsParam();
+                    case TreeEnum.Input4:
+                        using (DlgInputsParam dlgInputsParam = new DlgInputsParam()) {
                             dlgInputsParam.Config = m_SolmeTecConfig;
                             dlgInputsParam.Input = InputEnum.Inp4;
                             if (dlgInputsParam.ShowDialog(this) == DialogResult.OK) {
@@ -288,8 +288,8 @@ namespace QuasaVan {
                         break;
                     // The six control SMS nodes share one dialog class; Sms1 to Sms6 select the
                     // matching SmsControlEnum value before the dialog is shown.
-                    case TreeEnum.Sms1: {
-                            DlgSmsControlParam dlgSmsCntParam = new DlgSmsControlParam();
+                    case TreeEnum.Sms1:
+                        using (DlgSmsControlParam dlgSmsCntParam = new DlgSmsControlParam()) {
                             dlgSmsCntParam.Config = m_SolmeTecConfig;
                             dlgSmsCntParam.SmsCtrl = SmsControlEnum.Sms1;
                             if (dlgSmsCntParam.ShowDialog(this) == DialogResult.OK) {
@@ -298,8 +298,8 @@ namespace QuasaVan {
                             }
                         }
                         break;
-                    case TreeEnum.Sms2: {
-                            DlgSmsControlParam dlgSmsCntParam = new DlgSmsControlParam();
+                    case TreeEnum.Sms2:
+                        using (DlgSmsControlParam dlgSmsCntParam = new DlgSmsControlParam()) {
                             dlgSmsCntParam.Config = m_SolmeTecConfig;
                             dlgSmsCntParam.SmsCtrl = SmsControlEnum.Sms2;
                             if (dlgSmsCntParam.ShowDialog(this) == DialogResult.OK) {
@@ -308,8 +308,8 @@ namespace QuasaVan {
                             }
                         }
                         break;
-                    case TreeEnum.Sms3: {
-                            DlgSmsControlParam dlgSmsCntParam = new DlgSmsControlParam();
+                    case TreeEnum.Sms3:
+                        using (DlgSmsControlParam dlgSmsCntParam = new DlgSmsControlParam()) {
                             dlgSmsCntParam.Config = m_SolmeTecConfig;
                             dlgSmsCntParam.SmsCtrl = SmsControlEnum.Sms3;
                             if (dlgSmsCntParam.ShowDialog(this) == DialogResult.OK) {
@@ -318,8 +318,8 @@ namespace QuasaVan {
                             }
                         }
                         break;
-                    case TreeEnum.Sms4: {
-                            DlgSmsControlParam dlgSmsCntParam = new DlgSmsControlParam();
+                    case TreeEnum.Sms4:
+                        using (DlgSmsControlParam dlgSmsCntParam = new DlgSmsControlParam()) {
                             dlgSmsCntParam.Config = m_SolmeTecConfig;
                             dlgSmsCntParam.SmsCtrl = SmsControlEnum.Sms4;
                             if (dlgSmsCntParam.ShowDialog(this) == DialogResult.OK) {
@@ -328,8 +328,8 @@ namespace QuasaVan {
                             }
                         }
                         break;
-                    case TreeEnum.Sms5: {
-                            DlgSmsControlParam dlgSmsCntParam = new DlgSmsControlParam();
+                    case TreeEnum.Sms5:
+                        using (DlgSmsControlParam dlgSmsCntParam = new DlgSmsControlParam()) {
                             dlgSmsCntParam.Config = m_SolmeTecConfig;
                             dlgSmsCntParam.SmsCtrl = SmsControlEnum.Sms5;
                             if (dlgSmsCntParam.ShowDialog(this) == DialogResult.OK) {
@@ -338,8 +338,8 @@ namespace QuasaVan {
                             }
                         }
                         break;
-                    case TreeEnum.Sms6: {
-                            DlgSmsControlParam dlgSmsCntParam = new DlgSmsControlParam();
+                    case TreeEnum.Sms6:
+                        using (DlgSmsControlParam dlgSmsCntParam = new DlgSmsControlParam()) {
                             dlgSmsCntParam.Config = m_SolmeTecConfig;
                             dlgSmsCntParam.SmsCtrl = SmsControlEnum.Sms6;
                             if (dlgSmsCntParam.ShowDialog(this) == DialogResult.OK) {
@@ -350,8 +350,8 @@ namespace QuasaVan {
                         break;
                     // The caller-ID control has a single node, so this dialog gets no selector,
                     // only the configuration.
-                    case TreeEnum.Clip: {
-                            DlgClipParam dlgClipParam = new DlgClipParam();
+                    case TreeEnum.Clip:
+                        using (DlgClipParam dlgClipParam = new DlgClipParam()) {
                             dlgClipParam.Config = m_SolmeTecConfig;
                             if (dlgClipParam.ShowDialog(this) == DialogResult.OK) {
                                 m_SolmeTecConfig = dlgClipParam.Config;
@@ -361,8 +361,8 @@ namespace QuasaVan {
                         break;
                     // Unlike the three outputs below, the horn case sets no selector before
                     // showing its dialog.
-                    case TreeEnum.Horn: {
-                            DlgHornMode dlgHornMode = new DlgHornMode();
+                    case TreeEnum.Horn:
+                        using (DlgHornMode dlgHornMode = new DlgHornMode()) {
                             dlgHornMode.Config = m_SolmeTecConfig;
 
                             if (dlgHornMode.ShowDialog(this) == DialogResult.OK) {
@@ -375,8 +375,8 @@ namespace QuasaVan {
                     // "Wyjście 3" carries Out4, while the horn node has its own dialog. Keep this
                     // pairing in step when changing either the tree in MainTree_Load or the cases
                     // in both handlers.
-                    case TreeEnum.Out2: {
-                            DlgOutputParam dlgOutputParam = new DlgOutputParam();
+                    case TreeEnum.Out2:
+                        using (DlgOutputParam dlgOutputParam = new DlgOutputParam()) {
                             dlgOutputParam.Config = m_SolmeTecConfig;
                             dlgOutputParam.Output = OutputEnum.Out2;
                             if (dlgOutputParam.ShowDialog(this) == DialogResult.OK) {
@@ -385,8 +385,8 @@ namespace QuasaVan {
                             }
                         }
                         break;
-                    case TreeEnum.Out3: {
-                            DlgOutputParam dlgOutputParam = new DlgOutputParam();
+                    case TreeEnum.Out3:
+                        using (DlgOutputParam dlgOutputParam = new DlgOutputParam()) {
                             dlgOutputParam.Config = m_SolmeTecConfig;
                             dlgOutputParam.Output = OutputEnum.Out3;
                             if (dlgOutputParam.ShowDialog(this) == DialogResult.OK) {
@@ -395,8 +395,8 @@ namespace QuasaVan {
                             }
                         }
                         break;
-                    case TreeEnum.Out4: {
-                            DlgOutputParam dlgOutputParam = new DlgOutputParam();
+                    case TreeEnum.Out4:
+                        using (DlgOutputParam dlgOutputParam = new DlgOutputParam()) {
                             dlgOutputParam.Config = m_SolmeTecConfig;
                             dlgOutputParam.Output = OutputEnum.Out4;
                             if (dlgOutputParam.ShowDialog(this) == DialogResult.OK) {
@@ -428,8 +428,8 @@ namespace QuasaVan {
                     // dialog from both mouse and keyboard only once it has a case in both
                     // handlers.
                     switch ((TreeEnum)treeView.SelectedNode.Tag) {
-                        case TreeEnum.Device: {
-                                DlgSolmeTecSettings dlgSolmeTecSettings = new DlgSolmeTecSettings();
+                        case TreeEnum.Device:
+                            using (DlgSolmeTecSettings dlgSolmeTecSettings = new DlgSolmeTecSettings()) {
                                 dlgSolmeTecSettings.Config = m_SolmeTecConfig;
                                 if (dlgSolmeTecSettings.ShowDialog(this) == DialogResult.OK) {
                                     m_SolmeTecConfig = dlgSolmeTecSettings.Config;
@@ -437,8 +437,8 @@ namespace QuasaVan {
                                 }
                             }
                             break;
-                        case TreeEnum.User: {
-                                DlgUsers dlgUsers = new DlgUsers();
+                        case TreeEnum.User:
+                            using (DlgUsers dlgUsers = new DlgUsers()) {
                                 dlgUsers.Config = m_SolmeTecConfig;
                                 if (dlgUsers.ShowDialog(this) == DialogResult.OK) {
                                     m_SolmeTecConfig = dlgUsers.Config;
@@ -446,8 +446,8 @@ namespace QuasaVan {
                                 }
                             }
                             break;
-                        case TreeEnum.Group: {
-                                DlgGroups dlgGroups = new DlgGroups();
+                        case TreeEnum.Group:
+                            using (DlgGroups dlgGroups = new DlgGroups()) {
                                 dlgGroups.Config = m_SolmeTecConfig;
                                 if (dlgGroups.ShowDialog(this) == DialogResult.OK) {
                                     m_SolmeTecConfig = dlgGroups.Config;
@@ -455,8 +455,8 @@ namespace QuasaVan {
                                 }
                             }
                             break;
-                        case TreeEnum.Sms: {
-                                DlgSms dlgSms = new DlgSms();
+                        case TreeEnum.Sms:
+                            using (DlgSms dlgSms = new DlgSms()) {
                                 dlgSms.Config = m_SolmeTecConfig;
                                 if (dlgSms.ShowDialog(this) == DialogResult.OK) {
                                     m_SolmeTecConfig = dlgSms.Config;
@@ -464,8 +464,8 @@ namespace QuasaVan {
                                 }
                             }
                             break;
-                        case TreeEnum.KeyA: {
-                                DlgKeysParam dlgKeysParam = new DlgKeysParam();
+                        case TreeEnum.KeyA:
+                            using (DlgKeysParam dlgKeysParam = new DlgKeysParam()) {
                                 dlgKeysParam.Config = m_SolmeTecConfig;
                                 dlgKeysParam.Key = KeyEnum.PA;
                                 if (dlgKeysParam.ShowDialog(this) == DialogResult.OK) {
@@ -474,8 +474,8 @@ namespace QuasaVan {
                                 }
                             }
                             break;
-                        case TreeEnum.KeyB: {
-                                DlgKeysParam dlgKeysParam = new DlgKeysParam();
+                        case TreeEnum.KeyB:
+                            using (DlgKeysParam dlgKeysParam = new DlgKeysParam()) {
                                 dlgKeysParam.Config = m_SolmeTecConfig;
                                 dlgKeysParam.Key = KeyEnum.PB;
                                 if (dlgKeysParam.ShowDialog(this) == DialogResult.OK) {
@@ -484,8 +484,8 @@ namespace QuasaVan {
                                 }
                             }
                             break;
-                        case TreeEnum.KeyC: {
-                                DlgKeysParam dlgKeysParam = new DlgKeysParam();
+                        case TreeEnum.KeyC:
+                            using (DlgKeysParam dlgKeysParam = new DlgKeysParam()) {
                                 dlgKeysParam.Config = m_SolmeTecConfig;
                                 dlgKeysParam.Key = KeyEnum.PC;
                                 if (dlgKeysParam.ShowDialog(this) == DialogResult.OK) {
@@ -494,8 +494,8 @@ namespace QuasaVan {
                                 }
                             }
                             break;
-                        case TreeEnum.KeyD: {
-                                DlgKeysParam dlgKeysParam = new DlgKeysParam();
+                        case TreeEnum.KeyD:
+                            using (DlgKeysParam dlgKeysParam = new DlgKeysParam()) {
                                 dlgKeysParam.Config = m_SolmeTecConfig;
                                 dlgKeysParam.Key = KeyEnum.PD;
                                 if (dlgKeysParam.ShowDialog(this) == DialogResult.OK) {
@@ -504,8 +504,8 @@ namespace QuasaVan {
                                 }
                             }
                             break;
-                        case TreeEnum.Input1: {
-                                DlgInputsParam dlgInputsParam = new DlgInputsParam();
+                        case TreeEnum.Input1:
+                            using (DlgInputsParam dlgInputsParam = new DlgInputsParam()) {
                                 dlgInputsParam.Config = m_SolmeTecConfig;
                                 dlgInputsParam.Input = InputEnum.Inp1;
                                 if (dlgInputsParam.ShowDialog(this) == DialogResult.OK) {
@@ -514,8 +514,8 @@ namespace QuasaVan {
                                 }
                             }
                             break;
-                        case TreeEnum.Input2: {
-                                DlgInputsParam dlgInputsParam = new DlgInputsParam();
+                        case TreeEnum.Input2:
+                            using (DlgInputsParam dlgInputsParam = new DlgInputsParam()) {
                                 dlgInputsParam.Config = m_SolmeTecConfig;
                                 dlgInputsParam.Input = InputEnum.Inp2;
                                 if (dlgInputsParam.ShowDialog(this) == DialogResult.OK) {
@@ -524,8 +524,8 @@ namespace QuasaVan {
                                 }
                             }
                             break;
-                        case TreeEnum.Input3: {
-                                DlgInputsParam dlgInputsParam = new DlgInputsParam();
+                        case TreeEnum.Input3:
+                            using (DlgInputsParam dlgInputsParam = new DlgInputsParam()) {
                                 dlgInputsParam.Config = m_SolmeTecConfig;
                                 dlgInputsParam.Input = InputEnum.Inp3;
                                 if (dlgInputsParam.ShowDialog(this) == DialogResult.OK) {
@@ -534,8 +534,8 @@ namespace QuasaVan {
                                 }
                             }
                             break;
-                        case TreeEnum.Input4: {
-                                DlgInputsParam dlgInputsParam = new DlgInputsParam();
+                        case TreeEnum.Input4:
+                            using (DlgInputsParam dlgInputsParam = new DlgInputsParam()) {
                                 dlgInputsParam.Config = m_SolmeTecConfig;
                                 dlgInputsParam.Input = InputEnum.Inp4;
                                 if (dlgInputsParam.ShowDialog(this) == DialogResult.OK) {
@@ -544,8 +544,8 @@ namespace QuasaVan {
                                 }
                             }
                             break;
-                        case TreeEnum.Sms1: {
-                                DlgSmsControlParam dlgSmsCntParam = new DlgSmsControlParam();
+                        case TreeEnum.Sms1:
+                            using (DlgSmsControlParam dlgSmsCntParam = new DlgSmsControlParam()) {
                                 dlgSmsCntParam.Config = m_SolmeTecConfig;
                                 dlgSmsCntParam.SmsCtrl = SmsControlEnum.Sms1;
                                 if (dlgSmsCntParam.ShowDialog(this) == DialogResult.OK) {
@@ -554,8 +554,8 @@ namespace QuasaVan {
                                 }
                             }
                             break;
-                        case TreeEnum.Sms2: {
-                                DlgSmsControlParam dlgSmsCntParam = new DlgSmsControlParam();
+                        case TreeEnum.Sms2:
+                            using (DlgSmsControlParam dlgSmsCntParam = new DlgSmsControlParam()) {
                                 dlgSmsCntParam.Config = m_SolmeTecConfig;
                                 dlgSmsCntParam.SmsCtrl = SmsControlEnum.Sms2;
                                 if (dlgSmsCntParam.ShowDialog(this) == DialogResult.OK) {
@@ -564,8 +564,8 @@ namespace QuasaVan {
                                 }
                             }
                             break;
-                        case TreeEnum.Sms3: {
-                                DlgSmsControlParam dlgSmsCntParam = new DlgSmsControlParam();
+                        case TreeEnum.Sms3:
+                            using (DlgSmsControlParam dlgSmsCntParam = new DlgSmsControlParam()) {
                                 dlgSmsCntParam.Config = m_SolmeTecConfig;
                                 dlgSmsCntParam.SmsCtrl = SmsControlEnum.Sms3;
                                 if (dlgSmsCntParam.ShowDialog(this) == DialogResult.OK) {
@@ -574,8 +574,8 @@ namespace QuasaVan {
                                 }
                             }
                             break;
-                        case TreeEnum.Sms4: {
-                                DlgSmsControlParam dlgSmsCntParam = new DlgSmsControlParam();
+                        case TreeEnum.Sms4:
+                            using (DlgSmsControlParam dlgSmsCntParam = new DlgSmsControlParam()) {
                                 dlgSmsCntParam.Config = m_SolmeTecConfig;
                                 dlgSmsCntParam.SmsCtrl = SmsControlEnum.Sms4;
                                 if (dlgSmsCntParam.ShowDialog(this) == DialogResult.OK) {
@@ -584,8 +584,8 @@ namespace QuasaVan {
                                 }
                             }
                             break;
-                        case TreeEnum.Sms5: {
-                                DlgSmsControlParam dlgSmsCntParam = new DlgSmsControlParam();
+                        case TreeEnum.Sms5:
+                            using (DlgSmsControlParam dlgSmsCntParam = new DlgSmsControlParam()) {
                                 dlgSmsCntParam.Config = m_SolmeTecConfig;
                                 dlgSmsCntParam.SmsCtrl = SmsControlEnum.Sms5;
                                 if (dlgSmsCntParam.ShowDialog(this) == DialogResult.OK) {
@@ -594,8 +594,8 @@ namespace QuasaVan {
                                 }
                             }
                             break;
-                        case TreeEnum.Sms6: {
-                                DlgSmsControlParam dlgSmsCntParam = new DlgSmsControlParam();
+                        case TreeEnum.Sms6:
+                            using (DlgSmsControlParam dlgSmsCntParam = new DlgSmsControlParam()) {
                                 dlgSmsCntParam.Config = m_SolmeTecConfig;
                                 dlgSmsCntParam.SmsCtrl = SmsControlEnum.Sms6;
                                 if (dlgSmsCntParam.ShowDialog(this) == DialogResult.OK) {
@@ -604,8 +604,8 @@ namespace QuasaVan {
                                 }
                             }
                             break;
-                        case TreeEnum.Clip: {
-                                DlgClipParam dlgClipParam = new DlgClipParam();
+                        case TreeEnum.Clip:
+                            using (DlgClipParam dlgClipParam = new DlgClipParam()) {
                                 dlgClipParam.Config = m_SolmeTecConfig;
                                 if (dlgClipParam.ShowDialog(this) == DialogResult.OK) {
                                     m_SolmeTecConfig = dlgClipParam.Config;
@@ -613,8 +613,8 @@ namespace QuasaVan {
                                 }
                             }
                             break;
-                        case TreeEnum.Horn: {
-                                DlgHornMode dlgHornMode = new DlgHornMode();
+                        case TreeEnum.Horn:
+                            using (DlgHornMode dlgHornMode = new DlgHornMode()) {
                                 dlgHornMode.Config = m_SolmeTecConfig;
 
                                 if (dlgHornMode.ShowDialog(this) == DialogResult.OK) {
@@ -623,8 +623,8 @@ namespace QuasaVan {
                                 }
                             }
                             break;
-                        case TreeEnum.Out2: {
-                                DlgOutputParam dlgOutputParam = new DlgOutputParam();
+                        case TreeEnum.Out2:
+                            using (DlgOutputParam dlgOutputParam = new DlgOutputParam()) {
                                 dlgOutputParam.Config = m_SolmeTecConfig;
                                 dlgOutputParam.Output = OutputEnum.Out2;
                                 if (dlgOutputParam.ShowDialog(this) == DialogResult.OK) {
@@ -633,8 +633,8 @@ namespace QuasaVan {
                                 }
                             }
                             break;
-                        case TreeEnum.Out3: {
-                                DlgOutputParam dlgOutputParam = new DlgOutputParam();
+                        case TreeEnum.Out3:
+                            using (DlgOutputParam dlgOutputParam = new DlgOutputParam()) {
                                 dlgOutputParam.Config = m_SolmeTecConfig;
                                 dlgOutputParam.Output = OutputEnum.Out3;
                                 if (dlgOutputParam.ShowDialog(this) == DialogResult.OK) {
@@ -643,8 +643,8 @@ namespace QuasaVan {
                                 }
                             }
                             break;
-                        case TreeEnum.Out4: {
-                                DlgOutputParam dlgOutputParam = new DlgOutputParam();
+                        case TreeEnum.Out4:
+                            using (DlgOutputParam dlgOutputParam = new DlgOutputParam()) {
                                 dlgOutputParam.Config = m_SolmeTecConfig;
                                 dlgOutputParam.Output = OutputEnum.Out4;
                                 if (dlgOutputParam.ShowDialog(this) == DialogResult.OK) {

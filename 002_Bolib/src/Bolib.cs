@@ -67,16 +67,23 @@ namespace Bolib
                 {
                     BinaryReader reader;
                     reader = new BinaryReader(file.OpenRead());
-                    while (reader.PeekChar() != -1)
+                    bufferSize = 0;
+                    try
                     {
-                        StringBuilder sb = new StringBuilder();
-                        sb.Append((char)reader.ReadByte());
-                        sb.Append((char)reader.ReadByte());
-                        // Every two file characters are parsed as one hex byte, so the image holds
-                        // half as many bytes as the file has characters.
-                        buffer[bufferSize++] = Convert.ToByte(sb.ToString(), 16);
+                        while (reader.PeekChar() != -1)
+                        {
+                            StringBuilder sb = new StringBuilder();
+                            sb.Append((char)reader.ReadByte());
+                            sb.Append((char)reader.ReadByte());
+                            // Every two file characters are parsed as one hex byte, so the image holds
+                            // half as many bytes as the file has characters.
+                            buffer[bufferSize++] = Convert.ToByte(sb.ToString(), 16);
+                        }
                     }
-                    reader.Close();
+                    finally
+                    {
+                        reader.Close();
+                    }
                 }
 
                 else
@@ -143,6 +150,8 @@ namespace Bolib
         public void StartUpgrade()
         {
             index = 0;
+            bytesSent = 0;
+            retries = 0;
 
             while (index < bufferSize)
             {

@@ -117,6 +117,28 @@ namespace Bolib.Tests
             Assert.Equal(new[] { TransferEnum.OK, TransferEnum.OK, TransferEnum.OK, TransferEnum.OK, TransferEnum.CrcError }, m_Events.ConvertAll(e => e.Info));
         }
 
+        /// <summary>
+        /// A second Initialize and StartUpgrade on the same Bolib, after a run that failed part way,
+        /// sends only the new image, counts its progress from zero and retries its frames again.
+        /// </summary>
+        [Fact]
+        public async Task SecondImageOnTheSameBolibStartsAfresh()
+        {
+            Bolib bolib = Start(new byte[] { 0, 1, 0x42 }, new byte[] { 0, 1, 0x43 });
+            Task<List<byte[]>> board = Board(0x11, 0x22, 0x22, 0x22, 0x22);
+            bolib.StartUpgrade();
+            await board;
+            m_Events.Clear();
+            byte[] first = { 0, 3, 1, 2, 3 }, second = { 0, 2, 0xAB, 0xCD };
+            File.WriteAllText(m_Image, Convert.ToHexString(first) + Convert.ToHexString(second));
+            Assert.Equal(Bolib.InitEnum.OK, bolib.Initialize(m_Image, m_Host));
+            board = Board(0x22, 0x11, 0x11);
+            bolib.StartUpgrade();
+            Assert.Equal(new[] { first, first, second }, await board);
+            Assert.Equal(new[] { TransferEnum.OK, TransferEnum.OK, TransferEnum.OK, TransferEnum.TransferFinished }, m_Events.ConvertAll(e => e.Info));
+            Assert.Equal(new[] { 0, 0, 55, 0 }, m_Events.ConvertAll(e => e.Percent));
+        }
+
         [Fact]
         public void SilentBoardEndsInTargetError()
         {
