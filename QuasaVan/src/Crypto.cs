@@ -20,22 +20,21 @@ namespace QuasaVan
 
         public string Encrypt(string plain)
         {
-            RijndaelManaged cripto = new RijndaelManaged();
+            RijndaelManaged rijndael = new RijndaelManaged();
             // Block and key size share one length, so 16 gives 128-bit Rijndael; key and iv must
             // match keyByteLength bytes.
-            cripto.BlockSize = keyByteLength * 8;
-            cripto.KeySize = keyByteLength * 8;
+            rijndael.BlockSize = keyByteLength * 8;
+            rijndael.KeySize = keyByteLength * 8;
 
             MemoryStream ContentMemoryStream = new MemoryStream();
-            ICryptoTransform encryptor = cripto.CreateEncryptor(key, iv);
-            CryptoStream ccryptostream = new CryptoStream(ContentMemoryStream, encryptor, CryptoStreamMode.Write);
-            char[] plainchar = plain.ToCharArray();
-            StreamWriter encryptWriter = new StreamWriter(ccryptostream);
-            encryptWriter.Write(plainchar);
+            ICryptoTransform encryptor = rijndael.CreateEncryptor(key, iv);
+            CryptoStream encStream = new CryptoStream(ContentMemoryStream, encryptor, CryptoStreamMode.Write);
+            StreamWriter encryptWriter = new StreamWriter(encStream);
+            encryptWriter.Write(plain.ToCharArray());
             encryptWriter.Flush();
             // Flushing the final block writes the padding; without it the last partial block would
             // be missing.
-            ccryptostream.FlushFinalBlock();
+            encStream.FlushFinalBlock();
 
             byte[] buffer = new byte[ContentMemoryStream.Length];
 
@@ -44,16 +43,16 @@ namespace QuasaVan
 
             ContentMemoryStream.Close();
 
-            StringBuilder ss = new StringBuilder();
+            StringBuilder hex = new StringBuilder();
 
             foreach (byte b in buffer)
             {
                 // Two uppercase hex digits per byte, so the output length is twice the ciphertext
                 // length, e.g. 16 bytes give 32 characters.
-                ss.AppendFormat(b.ToString("X2"));
+                hex.AppendFormat(b.ToString("X2"));
 
             }
-            return ss.ToString();
+            return hex.ToString();
         }
 
 
@@ -62,21 +61,21 @@ namespace QuasaVan
         {
             // Input must have even length and contain only hex digits; each pair is parsed back to
             // one byte.
-            byte[] CypherChar = new byte[enc.Length / 2];
+            byte[] CypherBytes = new byte[enc.Length / 2];
             int i = 0;
             int j = 0;
             while (i < enc.Length)
             {
-                CypherChar[j++] = byte.Parse(enc.Substring(i, 2), System.Globalization.NumberStyles.HexNumber);
+                CypherBytes[j++] = byte.Parse(enc.Substring(i, 2), System.Globalization.NumberStyles.HexNumber);
                 i += 2;
             }
 
-            RijndaelManaged cripto = new RijndaelManaged();
-            cripto.BlockSize = keyByteLength * 8;
-            cripto.KeySize = keyByteLength * 8;
+            RijndaelManaged rijndael = new RijndaelManaged();
+            rijndael.BlockSize = keyByteLength * 8;
+            rijndael.KeySize = keyByteLength * 8;
 
-            MemoryStream CypherStream = new MemoryStream(CypherChar);
-            ICryptoTransform decryptor = cripto.CreateDecryptor(key, iv);
+            MemoryStream CypherStream = new MemoryStream(CypherBytes);
+            ICryptoTransform decryptor = rijndael.CreateDecryptor(key, iv);
             CypherStream.Position = 0;
             CryptoStream decStream = new CryptoStream(CypherStream, decryptor, CryptoStreamMode.Read);
 
