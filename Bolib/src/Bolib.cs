@@ -175,9 +175,9 @@ namespace Bolib
                     // Blocks until one reply byte arrives; after the six-second read timeout the
                     // exception is reported as a target error.
                     receivedByte = (byte)serial.ReadByte();
-                    RcvEnum newb = (RcvEnum)receivedByte;
+                    RcvEnum reply = (RcvEnum)receivedByte;
 
-                    if (newb == RcvEnum.Error_OK)
+                    if (reply == RcvEnum.Error_OK)
                     {
                         // Only acknowledged frames count toward progress, so a resent frame is not
                         // counted twice.
